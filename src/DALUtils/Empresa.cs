@@ -1,0 +1,7 @@
+namespace DALUtils
+{
+    public class Empresa
+    {
+        public long IdEmpresa { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALUtils
+{
+    public class Usuario
+    {
+        public long IdUsuario { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GenericClases
+{
+    public class MetadataAdicional
+    {
+        public string Estilo { get; set; }
+    }
+}

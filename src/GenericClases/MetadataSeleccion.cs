@@ -1,0 +1,7 @@
+namespace GenericClases
+{
+    public class MetadataSeleccion
+    {
+        public PSIGDescripcionConsulta PSIGDescripcionConsulta { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace GenericClases
+{
+    public class PSIGHoja
+    {
+        public List<PSIGRenglon> Renglones { get; set; } = new List<PSIGRenglon>();
+    }
+}

@@ -1,0 +1,26 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace PSIGDatos
+{
+    /// <summary>
+    /// The ERP's database, here a SQLite database named by its connection string
+    /// ("Data Source=FILE"); Database.EnsureCreated() makes its tables from this model.
+    /// </summary>
+    public class PsigEntities : DbContext
+    {
+        private readonly string gConnectionString;
+
+        public DbSet<facturas_cabezal> facturas_cabezal { get; set; }
+        public DbSet<EntidadPSIGEmpresa> EntidadPSIGEmpresa { get; set; }
+
+        public PsigEntities(string pConnectionString)
+        {
+            gConnectionString = pConnectionString;
+        }
+
+        protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
+        {
+            optionsBuilder.UseSqlite(gConnectionString);
+        }
+    }
+}
