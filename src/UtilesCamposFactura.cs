@@ -292,9 +292,8 @@ namespace IxmeDex
 
             string resultado = string.Empty;
 
-            // The padded result is discarded, so pValor is used unchanged below; an unpadded "2"
-            // does not match "02".
-            UtilesGral.RellenoStringConCerosALaIzquierda(pValor.Trim(), 2);
+            // Pads the code to two characters, so "2" matches "02".
+            pValor = UtilesGral.RellenoStringConCerosALaIzquierda(pValor.Trim(), 2);
 
             //TIPODOC, NUMERO, CODLOCAL, ENLACE, MONEDA, CLIENTE, VENDEDOR, FORMAPAGO, OBS1, OBS2, DATOAUXILIAR, OPERADOR
             if (EsTipoDocNumeroCodLocalEnlaceMonedaClienteVendedorFormaPagoObservacion1y2DatosAuxOperador(pValor))
@@ -486,7 +485,7 @@ namespace IxmeDex
                 {
                     // Cliente and vendedor store the number in the plain field with six digits,
                     // for example 42 becomes "000042". Values above 999999 keep all their digits.
-                    pFactCab.GetType().GetProperty(gDiccionarioCampos[pValor].Item2).SetValue(pFactCab, pNumeroFactura.ToString("D6"), null);
+                    pFactCab.GetType().GetProperty(gDiccionarioCampos[pValor].Item2).SetValue(pFactCab, pNumeroFactura.ToString("000000"), null);
                 }
                 else
                 {
@@ -1209,7 +1208,7 @@ namespace IxmeDex
 
         /// <summary>
         /// Returns true for cliente (12), vendedor (16) and the ten aux-data codes. EsDatosAux
-        /// below tests exactly the same set.
+        /// below tests the aux-data codes alone.
         /// </summary>
         private static bool EsClienteVendedorDatosAux(string pValor)
         {
@@ -1296,7 +1295,7 @@ namespace IxmeDex
 
         private static bool EsDatosAux(string pValor)
         {
-            return pValor == "12" || pValor == "16" || pValor == "78" || pValor == "79" || pValor == "80" || pValor == "81" || pValor == "D5" ||
+            return pValor == "78" || pValor == "79" || pValor == "80" || pValor == "81" || pValor == "D5" ||
                    pValor == "D6" || pValor == "D7" || pValor == "D8" || pValor == "D9" || pValor == "D0";
         }
 
