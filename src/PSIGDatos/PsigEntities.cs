@@ -22,5 +22,14 @@ namespace PSIGDatos
         {
             optionsBuilder.UseSqlite(gConnectionString);
         }
+
+        /// <summary>
+        /// Invoice numbers are stored as numbers, so that they sort as numbers and read back
+        /// without decimals, as from the ERP's numeric column.
+        /// </summary>
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<facturas_cabezal>().Property(f => f.numero).HasConversion<double>();
+        }
     }
 }
