@@ -12,7 +12,7 @@ namespace IxmeDex
         /// </summary>
         public static string GetNombreCampo(string pNombreCampo)
         {
-            return CteSTDMediosDePagoCampos.GetIdentificadorCampoEntrada() + "." + pNombreCampo;
+            return GetIdentificadorCampoEntrada() + "." + pNombreCampo;
         }
 
         /// <summary>
