@@ -762,8 +762,7 @@ namespace IxmeDex
         /// </summary>
         public static Dictionary<String, String> CargarMapeoLineas()
         {
-            // Keys end in "-FA" except "BRUTO-CIV". "EXART-FA" maps to "extension1", and "REFE-FA"
-            // maps to the literal "referencia" rather than to a constant. Lookups are
+            // Keys end in "-FA" except "BRUTO-CIV". "EXART-FA" maps to "extension1". Lookups are
             // case-sensitive.
             Dictionary<String, String> vMapeoLineas = new Dictionary<string, string>()
             {
@@ -778,7 +777,7 @@ namespace IxmeDex
                 {"TIVA-FA", CteLineas.TIVA},
                 {"EXART-FA",CteLineas.EXTENSION1},                
                 {"PART-FA",CteLineas.PART},
-                {"REFE-FA","referencia"},
+                {"REFE-FA",CteLineas.REFEP},
                 {"VTOP-FA",CteLineas.VTOP},
                 {"TBRO-FA",CteLineas.TBRO}
             };
