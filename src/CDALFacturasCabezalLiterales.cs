@@ -22,7 +22,7 @@ namespace IxmeDex
 			Ruc = "ruc",
 			Cedula = "cedula",
 			Telefono = "telefono",
-			Vendedor = "Vendedor",
+			Vendedor = "vendedor",
 			Numero ="numero",
 			Formapago ="formapago",
 			Codlocal = "codlocal",

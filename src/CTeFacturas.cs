@@ -163,10 +163,7 @@ namespace IxmeDex
         /// string.
         /// </summary>
         public const string ImponibleAdic3 = "Imponibleadic3";
-        /// <summary>
-        /// Its string is the same as ImporteIva.
-        /// </summary>
-        public const string ImporteAdic = "ImporteIva";
+        public const string ImporteAdic = "ImporteAdic";
         public const string ImporteAdic1 = "ImporteAdic1";
         public const string ImporteAdic2 = "ImporteAdic2";
         public const string ImporteAdic3 = "ImporteAdic3";

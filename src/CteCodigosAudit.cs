@@ -39,7 +39,7 @@ namespace IxmeDex
             RutinaExento = "RutinaExento",
             RutinaExentoiadic = "RutinaExentoiadic",
             RutinaComision = "RutinaComision",
-            RutinaRuc = "RutinaRuc ",
+            RutinaRuc = "RutinaRuc",
             RutinaDto1 = "RutinaDto1",
             RutinaHabilitado = "RutinaHabilitado",
             RutinaMfactura = "RutinaMfactura",

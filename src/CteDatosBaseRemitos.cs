@@ -103,7 +103,7 @@ namespace IxmeDex
             public const String TotalCreditoMN = "TotalCreditoMN";
 
             public const String TotalDebitoTR = "TotalDebitoTR";
-            public const String TotalCreditoTR = "TotalDebitoTR";
+            public const String TotalCreditoTR = "TotalCreditoTR";
 
             public const String Referencia = "Referencia";
         }
