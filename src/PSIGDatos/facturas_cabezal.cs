@@ -25,6 +25,16 @@ namespace PSIGDatos
         public string operador { get; set; }
         public string anulada { get; set; }
         public string cumplido { get; set; }
+        public string datoaux1 { get; set; }
+        public string datoaux2 { get; set; }
+        public string datoaux3 { get; set; }
+        public string datoaux4 { get; set; }
+        public string datoaux5 { get; set; }
+        public string datoaux6 { get; set; }
+        public string datoaux7 { get; set; }
+        public string datoaux8 { get; set; }
+        public string datoaux9 { get; set; }
+        public string datoaux10 { get; set; }
         public string sdatoaux1 { get; set; }
         public string sdatoaux2 { get; set; }
         public string sdatoaux3 { get; set; }

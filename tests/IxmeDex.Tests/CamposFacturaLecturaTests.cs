@@ -67,6 +67,11 @@ namespace IxmeDex.Tests
             Assert.Equal("", UtilesCamposFactura.GetCampoFacturaClienteCodLocalVendedorSDatosAux("79", cabezal, parametros));
             Assert.Equal("A3", UtilesCamposFactura.GetCampoFacturaClienteCodLocalVendedorSDatosAux("80", cabezal, parametros));
             Assert.Equal("C1", UtilesCamposFactura.GetCampoFacturaClienteCodLocalVendedorSDatosAux("ZZ", cabezal, parametros));
+
+            // FINGHIST reads header fields as they are, aux data through datoaux rather than sdatoaux.
+            cabezal.datoaux1 = "D1";
+            Assert.Equal("D1", UtilesCamposFactura.GetCampoFINGHIST("78", cabezal, Linea("A")));
+            Assert.Equal("C1", UtilesCamposFactura.GetCampoFINGHIST("12", cabezal, Linea("A")));
         }
 
         [Fact]
