@@ -23,10 +23,9 @@ namespace IxmeDex
         /// <returns>Retorna 0 si no hubo errores</returns>
         public int set(Int64 idEmpresa, string key, Object obj, Double? intervaloTiempo = null)
         {
-            // The key is the company id followed by the key text, with no separator: company 1
-            // with key "23X" and company 12 with key "3X" both produce "123X", so keys that start
-            // with digits can collide between companies.
-            string ClaveEmpresa = idEmpresa + key;
+            // The '|' after the company id keeps company 1 with key "23X" apart from company 12
+            // with key "3X".
+            string ClaveEmpresa = idEmpresa + "|" + key;
             // An empty key is refused and -1 is returned without storing anything. A null key
             // throws here, because Equals is called on it.
             if (!key.Equals(string.Empty))
@@ -59,7 +58,7 @@ namespace IxmeDex
         /// <returns>Retorna el objeto encontrado por la clave combinada con el identificador de empresa, sino retorna null</returns>
         public object get(Int64 idEmpresa, string key)
         {
-            string ClaveEmpresa = idEmpresa + key;
+            string ClaveEmpresa = idEmpresa + "|" + key;
             // Contains and the read are two separate lookups, so an entry that expires between
             // them yields null, which is the same result as a missing key.
             if (this.cache.Contains(ClaveEmpresa))
@@ -79,7 +78,7 @@ namespace IxmeDex
         /// <returns>Retorna 0 si no hubo errores</returns>
         public int remove(Int64 idEmpresa, string key)
         {
-            string ClaveEmpresa = idEmpresa + key;
+            string ClaveEmpresa = idEmpresa + "|" + key;
             // Returns -1 when the key is absent, so a repeated remove reports failure rather than
             // success.
             if (this.cache.Contains(ClaveEmpresa))

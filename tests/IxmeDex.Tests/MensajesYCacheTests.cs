@@ -55,6 +55,10 @@ namespace IxmeDex.Tests
             Assert.Equal(0, buffer.remove(1, clave));
             Assert.Null(buffer.get(1, clave));
             Assert.Equal("dos", buffer.get(2, clave));
+
+            Assert.Equal(0, buffer.set(1, "2" + clave, "uno"));
+            Assert.Equal(0, buffer.set(12, clave, "doce"));
+            Assert.Equal("uno", buffer.get(1, "2" + clave));
         }
 
         [Fact]
