@@ -42,6 +42,7 @@ namespace IxmeDex.Tests
             Assert.Equal("Traducida", CteDatosBaseAsientos.CteAsientosCamposExtras.getTipoAsientoLeyenda(2));
             Assert.Equal(" ", CteDatosBaseAsientos.CteAsientosCamposExtras.getTipoAsientoLeyenda(0));
             Assert.Equal("Ver con soporte", CteDatosBaseAsientos.CteAsientosCamposExtras.getTipoAsientoLeyenda(9));
+            Assert.All(typeof(CteDatosBaseRemitos.CteRemitosCamposExtras).GetFields(), campo => Assert.Equal(campo.Name, campo.GetValue(null)));
         }
 
         [Fact]
