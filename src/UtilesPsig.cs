@@ -609,14 +609,14 @@ namespace IxmeDex
         
         /// <summary>
         /// Appends the current user's id as a value to every filter on a field named "idusuario" in
-        /// any letter case. ISNULL and NOTNULL filters are skipped because they take no value.
-        /// Every filter must have a non-null field name.
+        /// any letter case. ISNULL and NOTNULL filters are skipped because they take no value, and
+        /// so are filters without a field name, such as those read from "tipofiltro".
         /// </summary>
         public static void CargarDatosFaltantesDescripcionConsulta(DescripcionConsulta pDescripcionConsulta, AmbienteDeEjecucion pAmbienteDeEjecucion)
         {
             foreach (Filtro filtro in pDescripcionConsulta.Filtros)
             {
-                if (filtro.MetadataFiltro.NombreCampo.ToLowerInvariant() == "idusuario" && filtro.Operador != OperadoresLogicos.NOTNULL && filtro.Operador != OperadoresLogicos.ISNULL)
+                if (filtro.MetadataFiltro.NombreCampo?.ToLowerInvariant() == "idusuario" && filtro.Operador != OperadoresLogicos.NOTNULL && filtro.Operador != OperadoresLogicos.ISNULL)
                 {
                     filtro.Valor.Add(pAmbienteDeEjecucion.Usuario.IdUsuario);
                 }

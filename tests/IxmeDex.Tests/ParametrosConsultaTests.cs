@@ -59,11 +59,13 @@ namespace IxmeDex.Tests
             descripcion.Filtros.Add(new Filtro(true) { MetadataFiltro = new CMFiltro(true) { NombreCampo = "IdUsuario" } });
             descripcion.Filtros.Add(new Filtro(true) { MetadataFiltro = new CMFiltro(true) { NombreCampo = "idusuario" }, Operador = OperadoresLogicos.NOTNULL });
             descripcion.Filtros.Add(new Filtro(true) { MetadataFiltro = new CMFiltro(true) { NombreCampo = "cliente" } });
+            string tipoRecuperador;
+            UtilesPsig.GetDescripcionConsulta("tipofiltro=texto(hola)", descripcion, out tipoRecuperador);
             AmbienteDeEjecucion ambiente = new AmbienteDeEjecucion { Usuario = new Usuario { IdUsuario = 7 } };
 
             UtilesPsig.CargarDatosFaltantesDescripcionConsulta(descripcion, ambiente);
 
-            Assert.Equal(new[] { 1, 0, 0 }, descripcion.Filtros.Select(f => f.Valor.Count));
+            Assert.Equal(new[] { 1, 0, 0, 1 }, descripcion.Filtros.Select(f => f.Valor.Count));
             Assert.Equal(7L, descripcion.Filtros[0].Valor[0]);
 
             PermisoDato sinEmpresa = UtilesPsig.CargarPermisoDato(ambiente);
