@@ -784,12 +784,12 @@ namespace IxmeDex
                                                                        String pCodigoSele,
                                                                        String pentidadpsig,
                                                                        String pTipoVisualizacionDescripcionConsulta,
-                                                                       Boolean pFuerzaUnaFilaporEntidadPSIG,
+                                                                       Boolean pPermiteMultiplesLineasPorEntidad,
                                                                        Boolean pLlevaColumnaDeMarcas,
                                                                        List<String> pNombreCampoProy)
         {
             PSIGEntidadPSIG ePSIG = pManejadorentidadpsig.GetEntidadPSIG(pentidadpsig);
-            PSIGDescripcionConsulta retorno = GetDescripcionConsultaBase(pCodigoSele, pentidadpsig, pTipoVisualizacionDescripcionConsulta, pFuerzaUnaFilaporEntidadPSIG, pLlevaColumnaDeMarcas);
+            PSIGDescripcionConsulta retorno = GetDescripcionConsultaBase(pCodigoSele, pentidadpsig, pTipoVisualizacionDescripcionConsulta, pPermiteMultiplesLineasPorEntidad, pLlevaColumnaDeMarcas);
             List<PSIGProyeccion> listaProyeccion = GetListaPSIGProyecciones(pManejadorentidadpsig, ePSIG, pNombreCampoProy);
             retorno.Proyeccion.AddRange(listaProyeccion);
             return retorno;
@@ -884,7 +884,7 @@ namespace IxmeDex
                                                                                       String pCodigoSele,
                                                                                       String pentidadpsig,
                                                                                       String pTipoVisualizacionDescripcionConsulta,
-                                                                                      Boolean pFuerzaUnaFilaporEntidadPSIG,
+                                                                                      Boolean pPermiteMultiplesLineasPorEntidad,
                                                                                       Boolean pLlevaColumnaDeMarcas,
                                                                                       String pNombreCampoProy,
                                                                                       int pOrden,
@@ -892,11 +892,11 @@ namespace IxmeDex
                                                                                       String pNombreEntidadNavegable
                                                                                      )
         {
-            PSIGDescripcionConsulta retorno = GetDescripcionConsultaBase(pCodigoSele, pentidadpsig, pTipoVisualizacionDescripcionConsulta, pFuerzaUnaFilaporEntidadPSIG, pLlevaColumnaDeMarcas);
-            PSIGProyeccion listaProyeccion = GetPSIGProyeccion(pManejadorentidadpsig, pentidadpsig, pNombreCampoProy, pOrden);
+            PSIGDescripcionConsulta retorno = GetDescripcionConsultaBase(pCodigoSele, pentidadpsig, pTipoVisualizacionDescripcionConsulta, pPermiteMultiplesLineasPorEntidad, pLlevaColumnaDeMarcas);
+            PSIGProyeccion proyeccion = GetPSIGProyeccion(pManejadorentidadpsig, pentidadpsig, pNombreCampoProy, pOrden);
             PSIGEntidadPSIG ePSIGBase = pManejadorentidadpsig.GetEntidadPSIG(pNombreentidadpsigBase);
-            listaProyeccion.EntidadRelacionPsig = ePSIGBase.ListaRelaciones.Where(erp => erp.EntidadNavegable == pNombreEntidadNavegable).First();
-            retorno.Proyeccion.Add(listaProyeccion);
+            proyeccion.EntidadRelacionPsig = ePSIGBase.ListaRelaciones.Where(erp => erp.EntidadNavegable == pNombreEntidadNavegable).First();
+            retorno.Proyeccion.Add(proyeccion);
             return retorno;        
         
         }
