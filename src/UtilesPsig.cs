@@ -652,7 +652,6 @@ namespace IxmeDex
                                                                                 List<String> pPunteroDelValorProy)
         {
             pMetadata.MetadataIngreso.ListaMetadataSeleccion = new List<MetadataSeleccion>();
-            MetadataSeleccion metadataSeleccion = new MetadataSeleccion();
             pMetadata.MetadataIngreso.PSIGDescripcionConsultaAutocompletar = GetDescripcionConsultaBase(pCodigoSele, pentidadpsig, "Autocompletar", false, false);
             pMetadata.MetadataIngreso.TipoVisualizacion = "autocompletar";
             pMetadata.MetadataIngreso.PSIGDescripcionConsultaAutocompletar.Proyeccion.AddRange(pListaPSIGProyeccion);
@@ -823,7 +822,6 @@ namespace IxmeDex
             PSIGEntidadPSIG ePSIG = pManejadorentidadpsig.GetEntidadPSIG(pentidadpsig);
             Filtro filtro = new Filtro(true);
             filtro.MetadataFiltro = new CMFiltro(true);
-            filtro.MetadataFiltro.EntidadRelacionPsig = new EntidadRelacionPSIG(true);
             filtro.MetadataFiltro.EsComplejo = true;
             filtro.MetadataFiltro.EntidadRelacionPsig = ePSIG.ListaRelaciones.Where(erp => erp.EntidadNavegable == pNombreEntidadNavegable).First();
             filtro.MetadataFiltro.NombreCampo = filtro.MetadataFiltro.EntidadRelacionPsig.EntidadNavegable;
