@@ -68,7 +68,7 @@ namespace IxmeDex
             if (EsClienteVendedorDatosAux(pValor))
             {
                 //CAJA
-                pAmbienteDeEjecucion.VariablesAmbiente.TryGetValue("CAJADEF", out  valor);
+                pAmbienteDeEjecucion.VariablesAmbiente.TryGetValue(CteFacturas.CajaPorDefecto, out  valor);
             }
 
             return valor;
@@ -99,7 +99,7 @@ namespace IxmeDex
             else if(pDefaultCliente)
             {
                 // Falls back to the cliente field (code "12") read directly, not through sdatoaux.
-                object objetoCampoReferencia = pFacturasCabezal.GetType().InvokeMember(gDiccionarioCampos["12"].Item2, BindingFlags.GetProperty, null, pFacturasCabezal, null);
+                object objetoCampoReferencia = pFacturasCabezal.GetType().InvokeMember(gDiccionarioCampos[CteFacturaCampos.CampoCliente].Item2, BindingFlags.GetProperty, null, pFacturasCabezal, null);
                 resultado = objetoCampoReferencia == null ? null : objetoCampoReferencia.ToString();
             }
 
@@ -186,7 +186,7 @@ namespace IxmeDex
             else
             {
                 // Any other code, including an unknown one, falls back to cliente.
-                object objetoCampoReferencia = pFacturasCabezal.GetType().InvokeMember(gDiccionarioCampos["12"].Item2, BindingFlags.GetProperty, null, pFacturasCabezal, null);
+                object objetoCampoReferencia = pFacturasCabezal.GetType().InvokeMember(gDiccionarioCampos[CteFacturaCampos.CampoCliente].Item2, BindingFlags.GetProperty, null, pFacturasCabezal, null);
                 resultado = objetoCampoReferencia == null ? null : objetoCampoReferencia.ToString();
             }
 
@@ -241,7 +241,7 @@ namespace IxmeDex
             else if (EsServicio(pValor))
             {
                 //CONSIDERACION
-                resultado = pFacLineas.codlinea == "S" ? pFacLineas.servicio : pFacLineas.rubro;
+                resultado = pFacLineas.codlinea == CteFacturas.LineaDeServicio ? pFacLineas.servicio : pFacLineas.rubro;
             }
             //EXTENSION
             else if (EsExtensionArticuloExArt(pValor, pNoImportaExArt4))
@@ -275,7 +275,7 @@ namespace IxmeDex
             else
             {
                 // Anything other than E2–E4 falls back to extension1 (key "44").
-                object objetoCampoReferencia = pFacLineas.GetType().InvokeMember(gDiccionarioCampos["44"].Item2, BindingFlags.GetProperty, null, pFacLineas, null);
+                object objetoCampoReferencia = pFacLineas.GetType().InvokeMember(gDiccionarioCampos[CteFacturaCampos.CampoExtensionArticulo].Item2, BindingFlags.GetProperty, null, pFacLineas, null);
                 resultado = objetoCampoReferencia == null ? null : objetoCampoReferencia.ToString();
             }
 
@@ -364,15 +364,15 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroTipodoc = new FiltrosFactura("02", typeof(string), OperadoresLogicos.NotEqual, pTipoDoc);
+            FiltrosFactura filtroTipodoc = new FiltrosFactura(CteFacturaCampos.CampoTipodoc, typeof(string), OperadoresLogicos.NotEqual, pTipoDoc);
             retorno.Add(filtroTipodoc);
 
-            FiltrosFactura filtroNoAnulada = new FiltrosFactura("AN", typeof(string), OperadoresLogicos.NotEqual, "S");
+            FiltrosFactura filtroNoAnulada = new FiltrosFactura(CteFacturaCampos.CampoDocumentoAnulado, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.Anulada);
             retorno.Add(filtroNoAnulada);
 
             // Dates are compared as "yyyy-MM-dd" strings, which sort in the same order as the
             // dates; for example 2015-03-07 becomes "2015-03-07".
-            FiltrosFactura filtroFechaMayorIgual = new FiltrosFactura("01", typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFecha.ToString("yyyy-MM-dd"));
+            FiltrosFactura filtroFechaMayorIgual = new FiltrosFactura(CteFacturaCampos.CampoFecha, typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFecha.ToString("yyyy-MM-dd"));
             retorno.Add(filtroFechaMayorIgual);
 
             return retorno;
@@ -382,15 +382,15 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroFechaMayorIgual = new FiltrosFactura("01", typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFechaMayorIgual.ToString("yyyy-MM-dd"));
+            FiltrosFactura filtroFechaMayorIgual = new FiltrosFactura(CteFacturaCampos.CampoFecha, typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFechaMayorIgual.ToString("yyyy-MM-dd"));
             retorno.Add(filtroFechaMayorIgual);
 
             // Both bounds use the same code "01", so the two clauses together form an inclusive
             // range.
-            FiltrosFactura filtroFechaMenorIgual = new FiltrosFactura("01", typeof(string), OperadoresLogicos.LessThanOrEqual, pFechaMenorIgual.ToString("yyyy-MM-dd"));
+            FiltrosFactura filtroFechaMenorIgual = new FiltrosFactura(CteFacturaCampos.CampoFecha, typeof(string), OperadoresLogicos.LessThanOrEqual, pFechaMenorIgual.ToString("yyyy-MM-dd"));
             retorno.Add(filtroFechaMenorIgual);
 
-            FiltrosFactura filtroNoAnulada = new FiltrosFactura("AN", typeof(string), OperadoresLogicos.NotEqual, "S");
+            FiltrosFactura filtroNoAnulada = new FiltrosFactura(CteFacturaCampos.CampoDocumentoAnulado, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.Anulada);
             retorno.Add(filtroNoAnulada);
 
             return retorno;
@@ -400,10 +400,10 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroTipodoc = new FiltrosFactura("02", typeof(string), OperadoresLogicos.Equal, pTipoDoc);
+            FiltrosFactura filtroTipodoc = new FiltrosFactura(CteFacturaCampos.CampoTipodoc, typeof(string), OperadoresLogicos.Equal, pTipoDoc);
             retorno.Add(filtroTipodoc);
 
-            FiltrosFactura filtroNoAnulada = new FiltrosFactura("AN", typeof(string), OperadoresLogicos.NotEqual, "S");
+            FiltrosFactura filtroNoAnulada = new FiltrosFactura(CteFacturaCampos.CampoDocumentoAnulado, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.Anulada);
             retorno.Add(filtroNoAnulada);
 
             return retorno;
@@ -413,7 +413,7 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroCumplido = new FiltrosFactura("CU", typeof(string), OperadoresLogicos.NotEqual, "X");
+            FiltrosFactura filtroCumplido = new FiltrosFactura(CteFacturaCampos.CampoCumplimiento, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.DocumentoCumplido);
             retorno.Add(filtroCumplido);
 
             return retorno;
@@ -423,18 +423,18 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroFecha = new FiltrosFactura("01", typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFecha.ToString("yyyy-MM-dd"));
+            FiltrosFactura filtroFecha = new FiltrosFactura(CteFacturaCampos.CampoFecha, typeof(string), OperadoresLogicos.GreaterThanOrEqual, pFecha.ToString("yyyy-MM-dd"));
             retorno.Add(filtroFecha);
 
-            FiltrosFactura filtroNoAnulada = new FiltrosFactura("AN", typeof(string), OperadoresLogicos.NotEqual, "S");
+            FiltrosFactura filtroNoAnulada = new FiltrosFactura(CteFacturaCampos.CampoDocumentoAnulado, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.Anulada);
             retorno.Add(filtroNoAnulada);
 
             // In this filter, "not fulfilled" means cumplido equals an empty string, whereas other
             // filters use cumplido != "X".
-            FiltrosFactura filtroNoCumplido = new FiltrosFactura("CU", typeof(string), OperadoresLogicos.Equal, string.Empty);
+            FiltrosFactura filtroNoCumplido = new FiltrosFactura(CteFacturaCampos.CampoCumplimiento, typeof(string), OperadoresLogicos.Equal, string.Empty);
             retorno.Add(filtroNoCumplido);
 
-            FiltrosFactura filtroTipodoc = new FiltrosFactura("02", typeof(string), OperadoresLogicos.Equal, pTipoDoc);
+            FiltrosFactura filtroTipodoc = new FiltrosFactura(CteFacturaCampos.CampoTipodoc, typeof(string), OperadoresLogicos.Equal, pTipoDoc);
             retorno.Add(filtroTipodoc);
 
             return retorno;
@@ -444,18 +444,18 @@ namespace IxmeDex
         {
             List<FiltrosFactura> retorno = new List<FiltrosFactura>();
 
-            FiltrosFactura filtroTipodoc = new FiltrosFactura("02", typeof(string), OperadoresLogicos.NotEqual, pTipoDoc);
+            FiltrosFactura filtroTipodoc = new FiltrosFactura(CteFacturaCampos.CampoTipodoc, typeof(string), OperadoresLogicos.NotEqual, pTipoDoc);
             retorno.Add(filtroTipodoc);
 
 
-            FiltrosFactura filtroNoAnulada = new FiltrosFactura("AN", typeof(string), OperadoresLogicos.NotEqual, "S");
+            FiltrosFactura filtroNoAnulada = new FiltrosFactura(CteFacturaCampos.CampoDocumentoAnulado, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.Anulada);
             retorno.Add(filtroNoAnulada);
 
             // This filter is typed decimal, unlike the string filters around it.
-            FiltrosFactura filtroNroFactura = new FiltrosFactura("03", typeof(decimal), OperadoresLogicos.NotEqual, pNumero);
+            FiltrosFactura filtroNroFactura = new FiltrosFactura(CteFacturaCampos.CampoNumero, typeof(decimal), OperadoresLogicos.NotEqual, pNumero);
             retorno.Add(filtroNroFactura);
 
-            FiltrosFactura filtroNoCumplido = new FiltrosFactura("CU", typeof(string), OperadoresLogicos.NotEqual, "X");
+            FiltrosFactura filtroNoCumplido = new FiltrosFactura(CteFacturaCampos.CampoCumplimiento, typeof(string), OperadoresLogicos.NotEqual, CteFacturas.DocumentoCumplido);
             retorno.Add(filtroNoCumplido);
 
             return retorno;
@@ -492,7 +492,7 @@ namespace IxmeDex
                     // Aux data stores the number zero-padded to twelve characters in sdatoaux, and
                     // the matching tdatoaux is marked "N" as numeric.
                     pFactCab.GetType().GetProperty(gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux")).SetValue(pFactCab, UtilesGral.RellenoStringConCerosALaIzquierda(claveString, 12), null);
-                    pFactCab.GetType().GetProperty(gDiccionarioCampos[pValor].Item2.Replace("datoaux", "tdatoaux")).SetValue(pFactCab, "N", null);
+                    pFactCab.GetType().GetProperty(gDiccionarioCampos[pValor].Item2.Replace("datoaux", "tdatoaux")).SetValue(pFactCab, CteFacturas.DatoNumero, null);
                 }
             }
         }

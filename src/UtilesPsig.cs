@@ -414,9 +414,9 @@ namespace IxmeDex
                 {
                     // Cells of the field named exactly "TotalAPagar" carry a red background style.
                     // The comparison is case-sensitive.
-                    if (campo.MetaData.Metadata.NombreCampo == "TotalAPagar")
+                    if (campo.MetaData.Metadata.NombreCampo == CteFacturas.TOTALPAGAR)
                     {
-                        psigRenglon.ListaCampos.Add(new PSIGCampoValorEstilo() { Valor = campo.Valor, MetadataAdicional = new MetadataAdicional() { Estilo = "psig-backround-red" } });
+                        psigRenglon.ListaCampos.Add(new PSIGCampoValorEstilo() { Valor = campo.Valor, MetadataAdicional = new MetadataAdicional() { Estilo = Estilos.PsigBckRed } });
                     }
                     else
                     {
@@ -431,7 +431,7 @@ namespace IxmeDex
                 }
                 if (ordenColor % 2 == 0)
                 {
-                    psigRenglon.Estilo = "psig-backround-blue";
+                    psigRenglon.Estilo = Estilos.PsigBckBlue;
                 }
                 retorno.Renglones.Add(psigRenglon);
             }
@@ -736,7 +736,7 @@ namespace IxmeDex
             retorno.CodigoSele = pCodigoSele;
             retorno.PermiteMultiplesLineasPorEntidad = pPermiteMultiplesLineasPorEntidad;
             retorno.LlevaColumnaDeMarcas = pLlevaColumnaDeMarcas;
-            retorno.CantidadLineasVisualizar = 10;
+            retorno.CantidadLineasVisualizar = CteGral.CantidadLineasVisualizarAutocompletar;
             return retorno;
         }
         /// <summary>
