@@ -1355,7 +1355,7 @@ namespace IxmeDex
         private static FiltroYValoresFiltros GetFiltrosYValoresFiltros(string pValor, List<FiltrosFactura> pFiltrosFactura, string pValorFactCab, bool pPFCINGAP)
 		{
             string filtro = "";
-            string gFiltro = null;
+            string campoFiltro = null;
             ParamValue parVal = null;
             // This list is returned empty; the condition text built by
             // GetConditionDeParamUtilesFactura carries the values used by Where.
@@ -1368,12 +1368,12 @@ namespace IxmeDex
                 // Every IndiceCampo must be a key of the dictionary or the indexer throws
                 // KeyNotFoundException. The datoaux to sdatoaux rewrite also applies here, so
                 // aux-data filters target the stored string column.
-                gFiltro = gDiccionarioCampos[objAux.IndiceCampo].Item2.Replace("datoaux", "sdatoaux");
+                campoFiltro = gDiccionarioCampos[objAux.IndiceCampo].Item2.Replace("datoaux", "sdatoaux");
                 // StrValue calls Valor.ToString(), so a filter with a null Valor throws
                 // NullReferenceException here.
                 parVal = new ParamValue
                 {
-                    Name = gFiltro,
+                    Name = campoFiltro,
                     StrValue = objAux.Valor.ToString(),
                     Tipo = objAux.Tipo,
                     Value = objAux.Valor,
@@ -1382,7 +1382,7 @@ namespace IxmeDex
 
                 // Each clause is appended with " && ", giving " campo<cond> && campo<cond> && ";
                 // the trailing separator is removed at the end.
-                filtro += " " + gFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, objAux.Operador) + " && ";
+                filtro += " " + campoFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, objAux.Operador) + " && ";
             }
             #endregion
             #region PESTAÑA DE BÚSQUEDA
@@ -1390,21 +1390,19 @@ namespace IxmeDex
             // then matches on the list filters alone.
             if (pValorFactCab != null)
             {
-                string valorFactCab = pValorFactCab;
-
                 // Datoaux codes are queried through their sdatoaux column, for example "78" maps
                 // to datoaux1 and is filtered as sdatoaux1.
-                gFiltro = gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux");
+                campoFiltro = gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux");
                 parVal = new ParamValue
                 {
-                    Name = gFiltro,
-                    StrValue = valorFactCab,
+                    Name = campoFiltro,
+                    StrValue = pValorFactCab,
                     Tipo = typeof(string),
-                    Value = valorFactCab,
+                    Value = pValorFactCab,
                     Operador = OperadoresLogicos.Equal
                 };
 
-                filtro += " " + gFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " && ";
+                filtro += " " + campoFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " && ";
             }
             #endregion
 			
@@ -1416,10 +1414,10 @@ namespace IxmeDex
 			{
                 filtro += " ( ";
 
-                gFiltro = gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux");
+                campoFiltro = gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux");
                 parVal = new ParamValue
                 {
-                    Name = gFiltro,
+                    Name = campoFiltro,
                     StrValue = string.Empty,
                     Tipo = typeof(string),
                     Value = string.Empty,
@@ -1428,11 +1426,11 @@ namespace IxmeDex
 
                 // The first alternative in the group ends with " || " so the padded-empty clause
                 // that follows is ORed with it, not ANDed.
-                filtro += " " + gFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " || ";
+                filtro += " " + campoFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " || ";
 
                 parVal = new ParamValue
                 {
-                    Name = gFiltro,
+                    Name = campoFiltro,
                     StrValue = UtilesGral.RellenoStringConCerosALaIzquierda(string.Empty, 12),
                     Tipo = typeof(string),
                     Value = UtilesGral.RellenoStringConCerosALaIzquierda(string.Empty, 12),
@@ -1441,7 +1439,7 @@ namespace IxmeDex
 
                 // Closes the group with " ) && " so the final trailing-separator removal still
                 // takes off exactly four characters.
-                filtro += " " + gFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " ) && ";
+                filtro += " " + campoFiltro + gUtilQuery.GetConditionDeParamUtilesFactura("facturas_cabezal", parVal, OperadoresLogicos.Equal) + " ) && ";
             }
 			#endregion
 
