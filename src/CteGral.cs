@@ -99,13 +99,13 @@ namespace IxmeDex
 
         public const String Espacio = " ";
 
-        /// <summary>
-        /// Tiene and EsSi share the value "S", so changing one does not change the other.
-        /// </summary>
         public const String Vacio = "";
 
         public const String EsAlfanumerico = "A";
 
+        /// <summary>
+        /// Tiene and EsSi share the value "S", so changing one does not change the other.
+        /// </summary>
         public const String Tiene = "S";
 
         public const int CantidadDiasSemana = 7;
