@@ -90,9 +90,9 @@ namespace IxmeDex
             //CLIENTE O VENDEDOR
             if (EsClienteVendedorDatosAux(pValor))
             {
-                // Reads the sdatoaux counterpart, for example vendedor becomes svendedor and
-                // datoaux3 becomes sdatoaux3. The property must exist or InvokeMember throws
-                // MissingMethodException.
+                // Reads the sdatoaux counterpart of aux data, for example datoaux3 becomes
+                // sdatoaux3, while cliente and vendedor are read as they are. The property must
+                // exist or InvokeMember throws MissingMethodException.
                 object objetoCampoReferencia = pFacturasCabezal.GetType().InvokeMember(gDiccionarioCampos[pValor].Item2.Replace("datoaux", "sdatoaux"), BindingFlags.GetProperty, null, pFacturasCabezal, null);
                 resultado = objetoCampoReferencia == null ? null : objetoCampoReferencia.ToString();
             }
